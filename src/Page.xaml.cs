@@ -37,6 +37,10 @@ namespace Ticket218030_Refiltering
 
         private void changeButton_Click(object sender, RoutedEventArgs e)
         {
+            foreach (Message message in this.editingGrid.ItemsSource)
+            {
+                message.Spam = !message.Spam;
+            }
         }
 
 
