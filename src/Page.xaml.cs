@@ -29,7 +29,7 @@ namespace Ticket218030_Refiltering
 
             // Assigning a fresh filter after any item change makes the grid apply it again, so a
             // message whose Spam flag is edited in the other grid appears or disappears here.
-            data.ItemChanged += (e, arg) =>
+            data.ItemChanged += (sender, e) =>
             {
                 telerikGrid.FilterDescription = new ExcludeSpamFilter();
             };
